@@ -10,7 +10,7 @@ public class duihuanma : MonoBehaviour
     private Dictionary<int, duihuanmadic> duihuanma_dic = new Dictionary<int, duihuanmadic>();
     public void duihuan()
     {
-        string code = duihuanmatxt.GetComponent<InputField>().text;
+        string code = duihuanmatxt.text;
         int found = 0;
         // Keys must run from 1 to Count; a gap throws KeyNotFoundException. Matching is exact and
         // case-sensitive.

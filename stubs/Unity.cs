@@ -7,7 +7,6 @@ using System.IO;
 namespace UnityEngine {
 	public class Component {
 		public GameObject gameObject;
-		public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
 	}
 	public class MonoBehaviour : Component { }
 	public class GameObject {
